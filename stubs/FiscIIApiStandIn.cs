@@ -1,5 +1,6 @@
 // Stand-in for the FiscIIApi ActiveX control, with its reader, its card and the bank behind it:
-// there is no COM and no reader here. The readers, the card and the bank's balances come from
+// there is no COM and no reader here. Its card files, security functions and purse are in
+// FiscIIApiStandIn.CardFunctions.cs. The readers, the card and the bank's balances come from
 // the example or the test that makes it. Not part of the library.
 namespace Stubs
 {
@@ -16,7 +17,7 @@ namespace Stubs
     /// A plain control behind _DFiscIIApi: each property keeps what is set, each method reads
     /// the properties its name implies and writes its outputs.
     /// </summary>
-    public class FiscIIApiStandIn : FISCIIAPILib._DFiscIIApi
+    public partial class FiscIIApiStandIn : FISCIIAPILib._DFiscIIApi
     {
 
         /// <summary>
@@ -228,6 +229,10 @@ namespace Stubs
                 return status;
             }
             this.cardConnected = true;
+            this.path = new List<CardFile> { this.card.Root };
+            this.ef = null;
+            this.challenge = null;
+            this.sessionKey = null;
             this.hCard = ++this.handles;
             this.baATR = this.card.Atr;
             this.ulProtocol = this.card.Protocol;
@@ -378,45 +383,6 @@ namespace Stubs
             Console.WriteLine("FiscIIApi control stand-in, version " + this.cVer + " of " + this.cModifyDate);
         }
 
-        public int SelectDF() { return NotSupported; }
-        public int SelectDFWithHeader() { return NotSupported; }
-        public int SelectEF() { return NotSupported; }
-        public int SelectEFWithHeader() { return NotSupported; }
-        public int SelectParentDF() { return NotSupported; }
-        public int SelectParentDFWithHeader() { return NotSupported; }
-        public int CreateFile() { return NotSupported; }
-        public int ReadBinary() { return NotSupported; }
-        public int ReadRecord() { return NotSupported; }
-        public int ReadAllRecordE() { return NotSupported; }
-        public int ReadAllRecordS() { return NotSupported; }
-        public int WriteRecord() { return NotSupported; }
-        public int UpdateRecord() { return NotSupported; }
-        public int EraseEF() { return NotSupported; }
-        public int LockDF() { return NotSupported; }
-        public int UnlockDF() { return NotSupported; }
-        public int ListFile() { return NotSupported; }
-        public int ReadData() { return NotSupported; }
-        public int UpdateData() { return NotSupported; }
-        public int Transmit() { return NotSupported; }
-        public int GenerateRandomNumber() { return NotSupported; }
-        public int TerminalAuthentication() { return NotSupported; }
-        public int CardAuthentication() { return NotSupported; }
-        public int SetSessionKey() { return NotSupported; }
-        public int UpdateRecordCiphered() { return NotSupported; }
-        public int UnlockKey() { return NotSupported; }
-        public void DES() { this.baOutBuf = ""; }
-        public void MAC() { this.baMACBuf = ""; }
-        public int WriteRecordWithTAC() { return NotSupported; }
-        public int WriteRecordWithSNUMTAC() { return NotSupported; }
-        public int BinaryAdd() { return NotSupported; }
-        public int SVCGetInfoWithRn() { return NotSupported; }
-        public int SVCLoading() { return NotSupported; }
-        public int SVCPurchase() { return NotSupported; }
-        public int SVCReserval() { return NotSupported; }
-        public int SVCUpdateKey() { return NotSupported; }
-        public int SVCReadBalance() { return NotSupported; }
-        public int SVCReadLoadingLog() { return NotSupported; }
-        public int SVCReadPurchaseLog() { return NotSupported; }
 
         private bool Verified
         {
@@ -503,7 +469,7 @@ namespace Stubs
             using (SHA256 sha = SHA256.Create())
             {
                 byte[] code = sha.ComputeHash(Encoding.UTF8.GetBytes(this.card.UserId + "|" + text)).Take(8).ToArray();
-                this.tAC = BitConverter.ToString(code).Replace("-", "");
+                this.tAC = Hex(code);
                 this.tACLen = code.Length;
             }
         }
