@@ -4,6 +4,8 @@ namespace AxFISCIIAPILib.Tests
     using System.Collections.Generic;
     using System.IO;
     using System.Linq;
+    using System.Reflection;
+    using System.Runtime.InteropServices;
     using Stubs;
     using Xunit;
 
@@ -83,6 +85,26 @@ namespace AxFISCIIAPILib.Tests
                 {
                     AxHostActivation.Release(api);
                 }
+            }
+        }
+
+        [Fact]
+        public void EveryPropertyReachesTheControlsOwn()
+        {
+            FiscIIApiStandIn control = new FiscIIApiStandIn(new string[0], "", this.card, this.bank);
+            using (AxFiscIIApi api = new AxFiscIIApi())
+            {
+                AxHostActivation.Activate(api, control);
+                foreach (PropertyInfo property in typeof(FISCIIAPILib._DFiscIIApi).GetProperties())
+                {
+                    PropertyInfo wrapped = typeof(AxFiscIIApi).GetProperty(property.Name);
+                    int dispId = property.GetCustomAttribute<DispIdAttribute>().Value;
+                    object value = property.PropertyType == typeof(string) ? (object)property.Name : Convert.ChangeType(dispId, property.PropertyType);
+                    wrapped.SetValue(api, value);
+                    Assert.Equal(value, property.GetValue(control));
+                    Assert.Equal(value, wrapped.GetValue(api));
+                }
+                AxHostActivation.Release(api);
             }
         }
 
