@@ -982,11 +982,11 @@ namespace FISCIIAPILib
 		
 		public void Dispose()
 		{
-			// Runs the same cleanup a finalizer would run, so explicit disposal and finalization
-			// share one path.
+			// Runs the cleanup in Finalize. C# gives no class both that method and a finalizer,
+			// so finalization does not run it: only Dispose does.
 			this.Finalize();
-			// Stops the finalizer from running the cleanup a second time after Dispose has done
-			// it.
+			// The class declares no finalizer, so this call has nothing to stop; it changes
+			// nothing.
 			System.GC.SuppressFinalize(this);
 		}
 		
