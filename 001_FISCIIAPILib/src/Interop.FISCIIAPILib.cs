@@ -15,9 +15,9 @@ namespace FISCIIAPILib
 	 /// reach the wrong method or fail at run time.
 	 /// </summary>
 	 [System.Runtime.InteropServices.GuidAttribute("CA9460BA-9CFE-4392-A23D-BC9D1B996AA5")]
-	 [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4112)))]
+	 [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	 [System.Runtime.InteropServices.ComImport()]
-	 [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+	 [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
 	 public interface _DFiscIIApi
 	 {
 		 [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -961,11 +961,11 @@ namespace FISCIIAPILib
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp_ConnectionPoint = null;
-			Guid tmp_guid = new Guid(new byte[] { 151, 189, 122, 139, 211, 70, 1, 75, 185, 44, 179, 74, 219, 167, 248, 38 });
+			Guid tmp_guid = typeof(_DFiscIIApiEvents).GUID;
 			// FindConnectionPoint fails with a COM error if the container does not support the
 			// requested interface, so Init can throw even though the constructor succeeded.
 			m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp_ConnectionPoint);
-			m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp_ConnectionPoint));
+			m_ConnectionPoint = tmp_ConnectionPoint;
 			// The list is created only after the lookup succeeds. If FindConnectionPoint throws,
 			// both fields keep their old values.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
