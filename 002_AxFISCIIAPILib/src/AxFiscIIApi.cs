@@ -2738,8 +2738,7 @@ namespace AxFISCIIAPILib
             }
             // The int result is passed through unchanged. Its meaning is defined by the control,
             // and this wrapper never maps it to an exception.
-            int returnValue = this.ocx.ReadRecord();
-            return returnValue;
+            return this.ocx.ReadRecord();
         }
 
         public virtual int CheckCardInsert()
@@ -2751,8 +2750,7 @@ namespace AxFISCIIAPILib
             }
             // The status code is returned as is. Callers must inspect it themselves, because a
             // nonzero value does not throw here.
-            int returnValue = this.ocx.CheckCardInsert();
-            return returnValue;
+            return this.ocx.CheckCardInsert();
         }
 
         public virtual int FiscListAccounts2()
@@ -2762,8 +2760,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("FiscListAccounts2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.FiscListAccounts2();
-            return returnValue;
+            return this.ocx.FiscListAccounts2();
         }
 
         public virtual int SVCGetInfoWithRn()
@@ -2773,8 +2770,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SVCGetInfoWithRn", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SVCGetInfoWithRn();
-            return returnValue;
+            return this.ocx.SVCGetInfoWithRn();
         }
 
         public virtual int SVCLoading()
@@ -2784,8 +2780,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SVCLoading", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SVCLoading();
-            return returnValue;
+            return this.ocx.SVCLoading();
         }
 
         public virtual int SVCPurchase()
@@ -2795,8 +2790,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SVCPurchase", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SVCPurchase();
-            return returnValue;
+            return this.ocx.SVCPurchase();
         }
 
         public virtual int SVCReserval()
@@ -2806,8 +2800,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SVCReserval", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SVCReserval();
-            return returnValue;
+            return this.ocx.SVCReserval();
         }
 
         public virtual int SVCUpdateKey()
@@ -2817,8 +2810,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SVCUpdateKey", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SVCUpdateKey();
-            return returnValue;
+            return this.ocx.SVCUpdateKey();
         }
 
         public virtual int SVCReadBalance()
@@ -2828,8 +2820,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SVCReadBalance", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SVCReadBalance();
-            return returnValue;
+            return this.ocx.SVCReadBalance();
         }
 
         public virtual int SVCReadLoadingLog()
@@ -2839,8 +2830,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SVCReadLoadingLog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SVCReadLoadingLog();
-            return returnValue;
+            return this.ocx.SVCReadLoadingLog();
         }
 
         public virtual int SVCReadPurchaseLog()
@@ -2850,8 +2840,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SVCReadPurchaseLog", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SVCReadPurchaseLog();
-            return returnValue;
+            return this.ocx.SVCReadPurchaseLog();
         }
 
         public virtual void AboutBox()
@@ -2873,8 +2862,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCardAgent", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetCardAgent();
-            return returnValue;
+            return this.ocx.GetCardAgent();
         }
 
         public virtual string GetUserId()
@@ -2884,8 +2872,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("GetUserId", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GetUserId();
-            return returnValue;
+            return this.ocx.GetUserId();
         }
 
         public virtual string GenTransit()
@@ -2895,8 +2882,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("GenTransit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.GenTransit();
-            return returnValue;
+            return this.ocx.GenTransit();
         }
 
         public virtual string LittleAmountTransit()
@@ -2906,8 +2892,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("LittleAmountTransit", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.LittleAmountTransit();
-            return returnValue;
+            return this.ocx.LittleAmountTransit();
         }
 
         public virtual int ConnectReader()
@@ -2919,8 +2904,7 @@ namespace AxFISCIIAPILib
             }
             // The result is returned unchanged. Any reader or card handle the control keeps is
             // held inside the control, not in this wrapper.
-            int returnValue = this.ocx.ConnectReader();
-            return returnValue;
+            return this.ocx.ConnectReader();
         }
 
         public virtual int ConnectCard()
@@ -2930,8 +2914,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("ConnectCard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ConnectCard();
-            return returnValue;
+            return this.ocx.ConnectCard();
         }
 
         public virtual int DisConnectReader()
@@ -2941,8 +2924,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("DisConnectReader", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.DisConnectReader();
-            return returnValue;
+            return this.ocx.DisConnectReader();
         }
 
         public virtual int DisConnectCard()
@@ -2952,8 +2934,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("DisConnectCard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.DisConnectCard();
-            return returnValue;
+            return this.ocx.DisConnectCard();
         }
 
         public virtual bool FiscCardInquiry()
@@ -2965,8 +2946,7 @@ namespace AxFISCIIAPILib
             }
             // The bool from the control is passed through as is. False does not throw, so callers
             // must check the return value.
-            bool returnValue = this.ocx.FiscCardInquiry();
-            return returnValue;
+            return this.ocx.FiscCardInquiry();
         }
 
         public virtual int FiscListAccounts()
@@ -2976,8 +2956,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("FiscListAccounts", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.FiscListAccounts();
-            return returnValue;
+            return this.ocx.FiscListAccounts();
         }
 
         public virtual bool FiscCardTransfer()
@@ -2989,8 +2968,7 @@ namespace AxFISCIIAPILib
             }
             // The bool result is not turned into an exception, so a false transfer result has to
             // be handled by the caller.
-            bool returnValue = this.ocx.FiscCardTransfer();
-            return returnValue;
+            return this.ocx.FiscCardTransfer();
         }
 
         public virtual bool FiscCardTax()
@@ -3000,8 +2978,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("FiscCardTax", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.FiscCardTax();
-            return returnValue;
+            return this.ocx.FiscCardTax();
         }
 
         public virtual bool FiscCardPayment()
@@ -3011,8 +2988,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("FiscCardPayment", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool returnValue = this.ocx.FiscCardPayment();
-            return returnValue;
+            return this.ocx.FiscCardPayment();
         }
 
         public virtual int ListReaders()
@@ -3022,8 +2998,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("ListReaders", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ListReaders();
-            return returnValue;
+            return this.ocx.ListReaders();
         }
 
         public virtual int ReconnectCard()
@@ -3033,8 +3008,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("ReconnectCard", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ReconnectCard();
-            return returnValue;
+            return this.ocx.ReconnectCard();
         }
 
         public virtual int GetReaderStatus()
@@ -3044,8 +3018,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("GetReaderStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetReaderStatus();
-            return returnValue;
+            return this.ocx.GetReaderStatus();
         }
 
         public virtual int Transmit()
@@ -3058,8 +3031,7 @@ namespace AxFISCIIAPILib
             // The data for this command goes in and comes out through the control's properties,
             // not through arguments or return values. Those properties must therefore be set
             // before the call and read after it.
-            int returnValue = this.ocx.Transmit();
-            return returnValue;
+            return this.ocx.Transmit();
         }
 
         public virtual int ReadBinary()
@@ -3069,8 +3041,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("ReadBinary", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ReadBinary();
-            return returnValue;
+            return this.ocx.ReadBinary();
         }
 
         public virtual int SelectEF()
@@ -3080,8 +3051,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SelectEF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SelectEF();
-            return returnValue;
+            return this.ocx.SelectEF();
         }
 
         public virtual int SelectEFWithHeader()
@@ -3091,8 +3061,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SelectEFWithHeader", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SelectEFWithHeader();
-            return returnValue;
+            return this.ocx.SelectEFWithHeader();
         }
 
         public virtual int SelectDF()
@@ -3102,8 +3071,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SelectDF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SelectDF();
-            return returnValue;
+            return this.ocx.SelectDF();
         }
 
         public virtual int SelectDFWithHeader()
@@ -3113,8 +3081,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SelectDFWithHeader", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SelectDFWithHeader();
-            return returnValue;
+            return this.ocx.SelectDFWithHeader();
         }
 
         public virtual int SelectParentDF()
@@ -3124,8 +3091,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SelectParentDF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SelectParentDF();
-            return returnValue;
+            return this.ocx.SelectParentDF();
         }
 
         public virtual int SelectParentDFWithHeader()
@@ -3135,8 +3101,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SelectParentDFWithHeader", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SelectParentDFWithHeader();
-            return returnValue;
+            return this.ocx.SelectParentDFWithHeader();
         }
 
         public virtual int ReadAllRecordE()
@@ -3146,8 +3111,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("ReadAllRecordE", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ReadAllRecordE();
-            return returnValue;
+            return this.ocx.ReadAllRecordE();
         }
 
         public virtual int ReadAllRecordS()
@@ -3157,8 +3121,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("ReadAllRecordS", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ReadAllRecordS();
-            return returnValue;
+            return this.ocx.ReadAllRecordS();
         }
 
         public virtual int WriteRecord()
@@ -3168,8 +3131,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("WriteRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WriteRecord();
-            return returnValue;
+            return this.ocx.WriteRecord();
         }
 
         public virtual int UpdateRecord()
@@ -3179,8 +3141,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("UpdateRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.UpdateRecord();
-            return returnValue;
+            return this.ocx.UpdateRecord();
         }
 
         public virtual int VerifyPIN()
@@ -3190,8 +3151,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("VerifyPIN", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.VerifyPIN();
-            return returnValue;
+            return this.ocx.VerifyPIN();
         }
 
         public virtual int CreateFile()
@@ -3201,8 +3161,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("CreateFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.CreateFile();
-            return returnValue;
+            return this.ocx.CreateFile();
         }
 
         public virtual int WriteRecordWithTAC()
@@ -3212,8 +3171,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("WriteRecordWithTAC", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WriteRecordWithTAC();
-            return returnValue;
+            return this.ocx.WriteRecordWithTAC();
         }
 
         public virtual int WriteRecordWithSNUMTAC()
@@ -3223,8 +3181,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("WriteRecordWithSNUMTAC", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.WriteRecordWithSNUMTAC();
-            return returnValue;
+            return this.ocx.WriteRecordWithSNUMTAC();
         }
 
         public virtual int EraseEF()
@@ -3234,8 +3191,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("EraseEF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.EraseEF();
-            return returnValue;
+            return this.ocx.EraseEF();
         }
 
         public virtual int LockDF()
@@ -3245,8 +3201,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("LockDF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.LockDF();
-            return returnValue;
+            return this.ocx.LockDF();
         }
 
         public virtual int UnlockDF()
@@ -3256,8 +3211,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("UnlockDF", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.UnlockDF();
-            return returnValue;
+            return this.ocx.UnlockDF();
         }
 
         public virtual int UnlockKey()
@@ -3267,8 +3221,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("UnlockKey", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.UnlockKey();
-            return returnValue;
+            return this.ocx.UnlockKey();
         }
 
         public virtual int GenerateRandomNumber()
@@ -3278,8 +3231,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("GenerateRandomNumber", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GenerateRandomNumber();
-            return returnValue;
+            return this.ocx.GenerateRandomNumber();
         }
 
         public virtual int TerminalAuthentication()
@@ -3289,8 +3241,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("TerminalAuthentication", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.TerminalAuthentication();
-            return returnValue;
+            return this.ocx.TerminalAuthentication();
         }
 
         public virtual int CardAuthentication()
@@ -3300,8 +3251,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("CardAuthentication", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.CardAuthentication();
-            return returnValue;
+            return this.ocx.CardAuthentication();
         }
 
         public virtual int BinaryAdd()
@@ -3311,8 +3261,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("BinaryAdd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.BinaryAdd();
-            return returnValue;
+            return this.ocx.BinaryAdd();
         }
 
         public virtual int SetSessionKey()
@@ -3322,8 +3271,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("SetSessionKey", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.SetSessionKey();
-            return returnValue;
+            return this.ocx.SetSessionKey();
         }
 
         public virtual int UpdateRecordCiphered()
@@ -3333,8 +3281,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("UpdateRecordCiphered", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.UpdateRecordCiphered();
-            return returnValue;
+            return this.ocx.UpdateRecordCiphered();
         }
 
         public virtual int GetCardStatus()
@@ -3344,8 +3291,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCardStatus", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.GetCardStatus();
-            return returnValue;
+            return this.ocx.GetCardStatus();
         }
 
         public virtual void DES()
@@ -3367,8 +3313,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("ReadData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ReadData();
-            return returnValue;
+            return this.ocx.ReadData();
         }
 
         public virtual int UpdateData()
@@ -3378,8 +3323,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("UpdateData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.UpdateData();
-            return returnValue;
+            return this.ocx.UpdateData();
         }
 
         public virtual int ListFile()
@@ -3389,8 +3333,7 @@ namespace AxFISCIIAPILib
             {
                 throw new AxHost.InvalidActiveXStateException("ListFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = this.ocx.ListFile();
-            return returnValue;
+            return this.ocx.ListFile();
         }
 
         public virtual void MAC()
