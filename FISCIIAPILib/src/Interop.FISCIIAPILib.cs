@@ -9,10 +9,6 @@ namespace FISCIIAPILib
 	 /// Dispatch-only interface, so each call is bound through IDispatch by its DispId and not by
 	 /// method name or slot order. The DispId values must match the component's type library, or
 	 /// calls reach the wrong member or fail at run time.
-	 /// Dispatch-only interface to the card-reader control. Every call goes through
-	 /// IDispatch::Invoke and is matched by DispId, not by its place in this interface. Members can
-	 /// be reordered, but each DispId must stay as the registered control defines it, or calls will
-	 /// reach the wrong method or fail at run time.
 	 /// </summary>
 	 [System.Runtime.InteropServices.GuidAttribute("CA9460BA-9CFE-4392-A23D-BC9D1B996AA5")]
 	 [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
@@ -587,8 +583,6 @@ namespace FISCIIAPILib
 		 int GetCardStatus();
 		 
 		 /// <summary>
-		 /// This returns void, so the call itself reports no status. Any result must be read back
-		 /// from the control in some other way.
 		 /// DES, MAC and GetAPIVersion return nothing, so a caller cannot see their outcome through
 		 /// the return value.
 		 /// </summary>
